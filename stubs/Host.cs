@@ -7,7 +7,6 @@ using System.IO;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
-using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 
 namespace Plf.Ramco.WebCallout.Interface

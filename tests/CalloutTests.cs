@@ -56,7 +56,7 @@ namespace tests
                 }
                 foreach (object arg in args)
                 {
-                    if (arg is ICollection) Assert.Equal(1, ((ICollection)arg).Count);
+                    if (arg is ICollection) Assert.Single((ICollection)arg);
                     if (arg is XmlNode) Assert.Equal(Screen().OuterXml, ((XmlNode)arg).OuterXml);
                 }
             }
