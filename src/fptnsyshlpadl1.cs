@@ -1367,7 +1367,7 @@ namespace fptnsyshlp_
             }
             catch (Exception e)
             {
-                FillMessageObject("fptnsyshlpadl1 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("fptnsyshlpadl1 : PreProcess2()", "ILBO0012", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1380,7 +1380,7 @@ namespace fptnsyshlp_
             }
             catch (Exception e)
             {
-                FillMessageObject("fptnsyshlpadl1 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("fptnsyshlpadl1 : PreProcess2()", "ILBO0012", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1476,7 +1476,7 @@ namespace fptnsyshlp_
             }
             catch (Exception e)
             {
-                FillMessageObject("fptnsyshlpadl1 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("fptnsyshlpadl1 : PreProcess3()", "ILBO0013", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1489,7 +1489,7 @@ namespace fptnsyshlp_
             }
             catch (Exception e)
             {
-                FillMessageObject("fptnsyshlpadl1 : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("fptnsyshlpadl1 : PreProcess3()", "ILBO0013", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }

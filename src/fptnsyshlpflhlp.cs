@@ -1357,7 +1357,7 @@ namespace fptnsyshlp_
         }
 
         /// <summary>
-        /// Records the PreProcess1 method text and code ILBO0011.
+        /// Records the PreProcess2 method text and code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {    try
@@ -1366,7 +1366,7 @@ namespace fptnsyshlp_
             }
             catch (Exception exx)
             {
-                FillMessageObject("fptnsyshlpflhlp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("fptnsyshlpflhlp : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1379,7 +1379,7 @@ namespace fptnsyshlp_
             }
             catch (Exception exx)
             {
-                FillMessageObject("fptnsyshlpflhlp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("fptnsyshlpflhlp : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1465,7 +1465,7 @@ namespace fptnsyshlp_
         }
 
         /// <summary>
-        /// Records the PreProcess1 method text and code ILBO0011.
+        /// Records the PreProcess3 method text and code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1475,7 +1475,7 @@ namespace fptnsyshlp_
             }
             catch (Exception exx)
             {
-                FillMessageObject("fptnsyshlpflhlp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("fptnsyshlpflhlp : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1488,7 +1488,7 @@ namespace fptnsyshlp_
             }
             catch (Exception exx)
             {
-                FillMessageObject("fptnsyshlpflhlp : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("fptnsyshlpflhlp : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1547,7 +1547,7 @@ return true;
 }
 catch (System.Exception ex)
 {
-FillMessageObject( "fptnsyshlpfsnhlp : PreProcess1()" , "ILBO0011" , ex.Message);
+FillMessageObject( "fptnsyshlpfsnhlp : PreProcess2()" , "ILBO0012" , ex.Message);
 throw new System.Exception(ex.Message, ex);
 }
 }
@@ -1560,7 +1560,7 @@ return true;
 }
 catch (System.Exception ex)
 {
-FillMessageObject( "fptnsyshlpfsnhlp : PreProcess1()" , "ILBO0011" , ex.Message);
+FillMessageObject( "fptnsyshlpfsnhlp : PreProcess2()" , "ILBO0012" , ex.Message);
 throw new System.Exception(ex.Message, ex);
 }
 }
@@ -1651,7 +1651,7 @@ return true;
 }
 catch (System.Exception ex)
 {
-FillMessageObject( "fptnsyshlpfsnhlp : PreProcess1()" , "ILBO0011" , ex.Message);
+FillMessageObject( "fptnsyshlpfsnhlp : PreProcess3()" , "ILBO0013" , ex.Message);
 throw new System.Exception(ex.Message, ex);
 }
 }
@@ -1664,7 +1664,7 @@ return true;
 }
 catch (System.Exception ex)
 {
-FillMessageObject( "fptnsyshlpfsnhlp : PreProcess1()" , "ILBO0011" , ex.Message);
+FillMessageObject( "fptnsyshlpfsnhlp : PreProcess3()" , "ILBO0013" , ex.Message);
 throw new System.Exception(ex.Message, ex);
 }
 }
