@@ -1938,11 +1938,11 @@ namespace fptnsyshlp_
                 // The cast needs the session entry to implement ISessionManager. A null entry
                 // casts to null, and the next line then throws into the empty catch.
                 ISessionManager ISM = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                IMessage _iMessageObject = ISM.GetMessageObject();
+                IMessage IMsg = ISM.GetMessageObject();
                 // The method text is passed as the message's third argument and the error code as
                 // its first. Callers build the method text as the call signature with its argument
                 // values, so the recorded message shows the exact input.
-                _iMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
